@@ -6,6 +6,7 @@ using UnityEngine;
 
 public partial class Model8PicatinnyAdapterPlugin : BaseUnityPlugin
 {
+    private static readonly string BasePath;
     /// <summary>
     /// Runs once before any instance exists, so BasePath is set before Awake registers assets from
     /// the plugin's own folder.
